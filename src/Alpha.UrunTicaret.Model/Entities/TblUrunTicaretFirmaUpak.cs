@@ -1,0 +1,15 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.UrunTicaret.Model.Entities
+{
+    [Table("TblUrunTicaretFirmaUpak")]
+    public class TblUrunTicaretFirmaUpak : ModelBase
+    {
+        public long FirmId { get; set; }
+
+        public string UpakKodu { get; set; }
+
+        public string UpakHesapNo { get; set; }
+    }
+}

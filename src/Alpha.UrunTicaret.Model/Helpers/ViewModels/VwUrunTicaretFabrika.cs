@@ -1,0 +1,33 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.UrunTicaret.Model.ViewModel
+{
+    [Table("VwUrunTicaretFabrika")]
+    public class VwUrunTicaretFabrika : ModelBase
+    {
+
+        public long FirmId { get; set; }
+        public long SektorId { get; set; }
+        public long IlId { get; set; }
+        public long IlceId { get; set; }
+        public string Adres { get; set; }
+        public string Telefon { get; set; }
+        public string EPosta { get; set; }
+
+        public long DranonoSubeId { get; set; }
+        public string IlAdi { get; set; }
+        public string IlceAdi { get; set; }
+        public string DranonoSubeAdi { get; set; }
+
+
+        public bool SilindiMi { get; set; }
+        public long? SilenKullaniciId { get; set; }
+        public string? SilenKullanici { get; set; }
+        public DateTime? SilmeTarihi { get; set; }
+
+        public long OlusturanKullaniciId { get; set; }
+        public string? OlusturanKullanici { get; set; }
+        public DateTime KayitOlusturmaTarih { get; set; }
+    }
+}
