@@ -1,5 +1,4 @@
 using Alpha.UrunTicaret.Model.Entities;
-using Alpha.UrunTicaret.Model.Entities.ViewModel;
 
 namespace Alpha.UrunTicaret.Models
 {

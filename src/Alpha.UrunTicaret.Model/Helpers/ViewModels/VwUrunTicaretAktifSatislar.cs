@@ -1,4 +1,5 @@
 using Alpata.Model.General;
+using Alpha.UrunTicaret.Model.Entities;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Alpha.UrunTicaret.Model.ViewModel

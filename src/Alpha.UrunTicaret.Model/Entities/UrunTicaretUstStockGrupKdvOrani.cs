@@ -1,0 +1,10 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.UrunTicaret.Model.Entities
+{
+    [Table("TblUrunTicaretUstStockGrupKdvOrani")]
+    public class UrunTicaretUstStockGrupKdvOrani : ModelCoreBase
+    {
+    }
+}
