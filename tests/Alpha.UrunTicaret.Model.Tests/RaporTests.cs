@@ -67,4 +67,12 @@ public class RaporTests
         Assert.Equal(bicim(""), etiket(0));
         Assert.Equal(bicim(""), etiket(13));
     }
+
+    [Fact]
+    public void YilYaDaAyYokkenEtiketHataVermez()
+    {
+        Assert.Equal("", new VwUrunTicaretTaahhutnameTanim { TahsisYil = null, TahsisAy = null }.AyAciklama);
+        Assert.Equal(" Mart", new Report.VwUrunTicaretFirmaYillikSektorFiili { FiiliTuketimYili = null, Ay = 3 }.YilAy);
+        Assert.Equal(" Mart", new Report.VwUrunTicaretFirmaAylikSektorFiili { FiiliTuketimYili = null, Ay = 3 }.YilAy);
+    }
 }

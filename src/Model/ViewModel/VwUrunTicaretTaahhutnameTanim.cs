@@ -24,6 +24,9 @@ public class VwUrunTicaretTaahhutnameTanim : ModelBase
         {
             string aciklama="";
 
+            if (string.IsNullOrEmpty(this.TahsisAy))
+                return aciklama;
+
             if (int.Parse(this.TahsisAy) == 1)
                 aciklama = "Ocak";
 

@@ -468,7 +468,7 @@ namespace Alpha.UrunTicaret.Model.ReportModel
                 if (Ay == 10) result = "Ekim";
                 if (Ay == 11) result = "Kasım";
                 if (Ay == 12) result = "Aralık";
-                return FiiliTuketimYili.Value.ToString() + " " + result;
+                return FiiliTuketimYili.ToString() + " " + result;
             }
         }
     }

@@ -64,7 +64,7 @@ namespace Alpha.UrunTicaret.Model.ReportModel
                 if (Ay == 11) ay = "Kasım";
                 if (Ay == 12) ay = "Aralık";
 
-                return FiiliTuketimYili.Value.ToString()+" "+ay;
+                return FiiliTuketimYili.ToString()+" "+ay;
             }
         }
 
