@@ -49,11 +49,11 @@ namespace Alpha.UrunTicaret.Model.ViewModel
         {
             get
             {
-                var toReturn = (LisansliDepoTalepMiktari ?? 0) + (IthalUrunTalepMiktari ?? 0) + (YerliUrunTalepMiktari ?? 0);
+                var toplamTalep = (LisansliDepoTalepMiktari ?? 0) + (IthalUrunTalepMiktari ?? 0) + (YerliUrunTalepMiktari ?? 0);
 
-                return toReturn == 0
+                return toplamTalep == 0
                     ? null
-                    : Math.Round(((LisansliDepoTahsisMiktari ?? 0) + (IthalUrunTahsisMiktari ?? 0) + (YerliUrunTahsisMiktari ?? 0)) / toReturn * 100, 2);
+                    : Math.Round(((LisansliDepoTahsisMiktari ?? 0) + (IthalUrunTahsisMiktari ?? 0) + (YerliUrunTahsisMiktari ?? 0)) / toplamTalep * 100, 2);
             }
             set { _tahsisBoluTalep = value; }
         }
