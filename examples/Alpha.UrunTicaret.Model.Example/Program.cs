@@ -1,4 +1,4 @@
-// The caller's part of each job of the model library, on a few rows of its own.
+// How a caller uses the model library, shown on a few rows of its own.
 using Alpha.UrunTicaret.Model.Entities;
 using Alpha.UrunTicaret.Model.NsqlModels;
 using Alpha.UrunTicaret.Model.ReportModel;
