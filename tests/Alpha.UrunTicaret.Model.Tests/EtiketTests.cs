@@ -28,11 +28,14 @@ public class EtiketTests
     [Fact]
     public void GridSatirAnahtariIdleriBirlestirir()
     {
-        Assert.Equal("7null3", new TblUrunTicaretSatis { ISINId = 7, YerliUrunId = 3 }.IsinIdUrunIdYerliId);
-        Assert.Equal("null5null", new TblUrunTicaretSatis { UrunSatisTanimId = 5 }.IsinIdUrunIdYerliId);
-        Assert.Equal("7null3", new VwUrunTicaretSatisInfo { IsinId = 7, YerliUrunId = 3 }.IsinIdUrunIdYerliId);
-        Assert.Equal("null5null", new VwUrunTicaretSatisInfo { SatisTanimId = 5 }.IsinIdUrunIdYerliId);
-        Assert.Equal("7null3", new VwUrunTicaretSatisaAcilabilirUrun { IsinId = 7, YerliUrunId = 3 }.IsinIdUrunIdYerliId);
-        Assert.Equal("null5null", new VwUrunTicaretSatisaAcilabilirUrun { SatisTanimId = 5 }.IsinIdUrunIdYerliId);
+        Assert.Equal("7_null_3", new TblUrunTicaretSatis { ISINId = 7, YerliUrunId = 3 }.IsinIdUrunIdYerliId);
+        Assert.Equal("null_5_null", new TblUrunTicaretSatis { UrunSatisTanimId = 5 }.IsinIdUrunIdYerliId);
+        Assert.Equal("7_null_3", new VwUrunTicaretSatisInfo { IsinId = 7, YerliUrunId = 3 }.IsinIdUrunIdYerliId);
+        Assert.Equal("null_5_null", new VwUrunTicaretSatisInfo { SatisTanimId = 5 }.IsinIdUrunIdYerliId);
+        Assert.Equal("7_null_3", new VwUrunTicaretSatisaAcilabilirUrun { IsinId = 7, YerliUrunId = 3 }.IsinIdUrunIdYerliId);
+        Assert.Equal("null_5_null", new VwUrunTicaretSatisaAcilabilirUrun { SatisTanimId = 5 }.IsinIdUrunIdYerliId);
+        Assert.NotEqual(new TblUrunTicaretSatis { ISINId = 1, UrunSatisTanimId = 23 }.IsinIdUrunIdYerliId, new TblUrunTicaretSatis { ISINId = 12, UrunSatisTanimId = 3 }.IsinIdUrunIdYerliId);
+        Assert.NotEqual(new VwUrunTicaretSatisInfo { IsinId = 1, SatisTanimId = 23 }.IsinIdUrunIdYerliId, new VwUrunTicaretSatisInfo { IsinId = 12, SatisTanimId = 3 }.IsinIdUrunIdYerliId);
+        Assert.NotEqual(new VwUrunTicaretSatisaAcilabilirUrun { IsinId = 1, SatisTanimId = 23 }.IsinIdUrunIdYerliId, new VwUrunTicaretSatisaAcilabilirUrun { IsinId = 12, SatisTanimId = 3 }.IsinIdUrunIdYerliId);
     }
 }

@@ -75,7 +75,7 @@ namespace Alpha.UrunTicaret.Model.Entities
                 string ISINIdStr = !ISINId.HasValue ? "null" : ISINId.ToString();
                 string UrunSatisTanimIdStr = !UrunSatisTanimId.HasValue ? "null" : UrunSatisTanimId.ToString();
                 string YerliUrunIdStr = !YerliUrunId.HasValue ? "null" : YerliUrunId.ToString();
-                return ISINIdStr + UrunSatisTanimIdStr + YerliUrunIdStr;
+                return ISINIdStr + "_" + UrunSatisTanimIdStr + "_" + YerliUrunIdStr;
             }
         }
     }

@@ -85,7 +85,7 @@ namespace Alpha.UrunTicaret.Model.ViewModel
         /// Grid satir secimi icin concat yapip tek deger dondurmesi icin gerekli.
         /// </summary>
         [NotMapped]
-        public string IsinIdUrunIdYerliId => $"{(IsinId.HasValue ? IsinId.ToString() : "null")}{(SatisTanimId.HasValue ? SatisTanimId.ToString() : "null")}{(YerliUrunId.HasValue ? YerliUrunId.ToString() : "null")}";
+        public string IsinIdUrunIdYerliId => $"{(IsinId.HasValue ? IsinId.ToString() : "null")}_{(SatisTanimId.HasValue ? SatisTanimId.ToString() : "null")}_{(YerliUrunId.HasValue ? YerliUrunId.ToString() : "null")}";
         public string UrunTip { get; set; }
         public long? YerliUrunId { get; set; }
         [NotMapped]
